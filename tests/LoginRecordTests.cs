@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
@@ -23,9 +22,9 @@ namespace Solredex.CC.LoginModel.Tests
         }
 
         [Fact]
-        public void NewRecordHasNoAccountToGive()
+        public void NewRecordGivesEmptyAccount()
         {
-            Assert.Throws<NullReferenceException>(() => new LoginRecord().ToString());
+            Assert.Equal("", new LoginRecord().ToString());
         }
     }
 }

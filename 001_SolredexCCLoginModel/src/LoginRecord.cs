@@ -93,10 +93,8 @@ namespace Solredex.CC.LoginModel
         /// </summary>
         public override string ToString()
         {
-            // UserAccount must be assigned before this is called. On a new record it is still
-            // null, and calling ToString on it throws NullReferenceException. Calling ToString on
-            // a string returns that same string.
-            return UserAccount.ToString();
+            // 新建记录尚未设置账号时返回空字符串
+            return UserAccount ?? string.Empty;
         }
     }
 }
