@@ -2,7 +2,6 @@
  * Bundles a sign-in status code, its display text and an image brush as plain settable properties;
  * nothing links them, so callers must keep all three consistent.
  */
-using System.Resources;
 using System.Windows.Media;
 
 

@@ -4,14 +4,13 @@
  */
 using System.Windows;
 using System.Windows.Controls;
-using System.CodeDom.Compiler;
 
 namespace Solredex.CC.MessageBoxWindow
 {
     /// <summary>
     /// MessagePromptWindow.xaml 的交互逻辑
     /// </summary>
-    public partial class MessagePromptWindow : System.Windows.Window
+    public partial class MessagePromptWindow : Window
     {
         public MessagePromptWindow(string s)
         {
